@@ -1,5 +1,5 @@
-// Stand-in for the LFlow host, which is not available here: a short example that loads the SMS activity plug-in
-// the way LFlow does, runs it, then runs it again through its debugger container with the WF stand-in.
+// Stand-in for the LFlow host, which is not available here: a short example that loads the SMS activity plug-ins
+// (004's, then the older 003's) the way LFlow does, runs each, then again through its debugger container with the WF stand-in.
 // Usage: LFlowHost USERNAME PASSWORD ORIGINATOR SENDER_NUMBER PHONE_NUMBERS MESSAGE
 using System;
 using System.Activities;
@@ -23,6 +23,16 @@ namespace LFlowHost
                 activity.Properties.Originator = args[2];
                 activity.Properties.SenderNumber = args[3];
             });
+            ok = Run(new LFlow.Custom.Activity1.SmsActivityDebugger(), "SmsResultMessages", expressions, activity =>
+            {
+                activity.Properties = new LFlow.SmsActivity.Types.ComplexType
+                {
+                    Username = args[0],
+                    Password = args[1],
+                    Originator = args[2],
+                    SenderNumber = args[3]
+                };
+            }) && ok;
             return ok ? 0 : 1;
         }
 
@@ -36,7 +46,7 @@ namespace LFlowHost
                 Console.WriteLine(typeof(T).Assembly.GetName().Name + " is not an LFlow activity assembly.");
                 return false;
             }
-            Console.WriteLine("Activity: " + typeof(T).GetCustomAttribute<NCustomActivityCaptionAttribute>());
+            Console.WriteLine("Activity: " + typeof(T).GetCustomAttribute<NCustomActivityCaptionAttribute>() + " (" + typeof(T).Assembly.GetName().Name + ")");
 
             var activity = new T();
             fill(activity);
