@@ -5,6 +5,7 @@ using FlowSMS;
 using FlowSMS.Dto;
 using LFlow.SmsActivity;
 using Xunit;
+using ZENMETRA.LFlow.Custom.Activities;
 
 namespace FlowSMS.Tests
 {
@@ -25,6 +26,16 @@ namespace FlowSMS.Tests
             var flowVariables = new Dictionary<string, object>();
             activity.Execute(flowVariables, new Dictionary<string, object>());
             return flowVariables["SmsResult"];
+        }
+
+        [Fact]
+        public void PluginAssemblies_RegisterWithLFlow()
+        {
+            foreach (var assembly in new[] { typeof(SmsActivity).Assembly, typeof(LFlow.Custom.Activity1.SmsActivity).Assembly })
+            {
+                Assert.True(assembly.IsDefined(typeof(NCustomLFlowActivityAssemblyAttribute), false), assembly.FullName);
+                Assert.True(assembly.IsDefined(typeof(NCustomLFlowActivityDebuggerAssemblyAttribute), false), assembly.FullName);
+            }
         }
 
         [Fact]
