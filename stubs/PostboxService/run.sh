@@ -16,9 +16,9 @@ if [ ! -f "$crt" ] || [ ! -f "$key" ]; then
     -subj '/CN=FlowSMS PostboxService stand-in' \
     -addext 'basicConstraints=critical,CA:TRUE' \
     -addext 'subjectAltName=DNS:localhost,IP:127.0.0.1,DNS:sms-gateway.example,DNS:pb.diyalogo.com.tr' 2>/dev/null
-  update-ca-certificates >/dev/null 2>&1
-  cert-sync /etc/ssl/certs/ca-certificates.crt >/dev/null
 fi
+update-ca-certificates >/dev/null 2>&1
+if command -v cert-sync >/dev/null; then cert-sync /etc/ssl/certs/ca-certificates.crt >/dev/null; fi
 
 dotnet build "$here/PostboxService.csproj" -nologo -v q -o "$here/bin/run" >/dev/null
 dotnet "$here/bin/run/PostboxService.dll" "$crt" "$key" YOUR_USERNAME:YOUR_PASSWORD &
