@@ -28,6 +28,4 @@ until (exec 3<>/dev/tcp/127.0.0.1/443) 2>/dev/null; do
   kill -0 $stub 2>/dev/null || { echo "PostboxService stand-in did not start" >&2; exit 1; }
   sleep 0.2
 done
-status=0
-"$@" || status=$?
-exit $status
+"$@"
