@@ -43,13 +43,8 @@ app.MapPost("/earchive/PostboxService.asmx", async (HttpRequest request) =>
             var text = Value(call, "Message");
             var originator = Value(call, "originator");
             var session = Value(call, "sessionID");
-            string message;
-            if (session == null || !sessions.ContainsKey(session)) message = "Session not found. Please login.";
-            else if (string.IsNullOrEmpty(number)) message = "GSM number is empty.";
-            else if (string.IsNullOrEmpty(text)) message = "Message is empty.";
-            else if (string.IsNullOrEmpty(originator)) message = "Originator is empty.";
-            else message = "Success message";
-            var sent = message == "Success message";
+            var sent = session != null && sessions.ContainsKey(session);
+            var message = sent ? "Success message" : "Session not found. Please login.";
             var queueId = sent ? Guid.NewGuid().ToString("N") : null;
             if (sent)
                 Console.WriteLine($"SMS {queueId} from {originator} ({Value(call, "msisdn")}, user {sessions[session]}) to {number}: {text}");
