@@ -43,7 +43,7 @@ namespace ZENMETRA.LFlow.Custom.Activities
                 {
                     PropertyDescriptor pd = ctxVars[prop.Key];
                     if (pd != null)
-                        pd.SetValue(context.DataContext, Convert.ChangeType(prop.Value, pd.PropertyType));
+                        pd.SetValue(context.DataContext, prop.Value == null ? null : Convert.ChangeType(prop.Value, Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType));
                 }
             }
         }
@@ -68,11 +68,11 @@ namespace ZENMETRA.LFlow.Custom.Activities
 
             foreach (PropertyDescriptor b in baseTypeProperties)
             {
-                var attributeList = attributes;
-                if (attributes.Where(t => t.GetType() == typeof(NCustomActivityExpressionVariableAttribute)).Count() > 0)
+                var attributeList = b.Attributes.Cast<Attribute>().ToArray();
+                if (attributeList.Where(t => t.GetType() == typeof(NCustomActivityExpressionVariableAttribute)).Count() > 0)
                 {
 
-                    var thisAttributeList = attributes.ToList();
+                    var thisAttributeList = attributeList.ToList();
 
                     thisAttributeList.Add(new EditorAttribute("ZENMETRA.LFlow.Designer.UI.ValueEditors.CustomActivity.CustomActivityDebuggerExpressionSelector, ZENMETRA.LFlow.Designer.UI",
                         typeof(DialogPropertyValueEditor)));
