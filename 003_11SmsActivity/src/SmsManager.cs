@@ -53,7 +53,11 @@ namespace FlowSMS
             }
 
             if (String.IsNullOrEmpty(token))
-                this.Login();
+            {
+                var loginRes = this.Login();
+                if (!loginRes.Success)
+                    return new TResult<List<SmsResultDto>>(loginRes.Message);
+            }
 
             List<SmsResultDto> smsResList = new List<SmsResultDto>();
 

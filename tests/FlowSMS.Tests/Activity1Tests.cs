@@ -28,9 +28,9 @@ namespace FlowSMS.Tests
         }
 
         [Fact]
-        public void Execute_WithAWrongPassword_WritesTheServiceError()
+        public void Execute_WithAWrongPassword_WritesTheLoginFailure()
         {
-            Assert.Equal("5550000001 : Hata: Session not found. Please login. 5550000003 : Hata: Session not found. Please login. ", Execute("wrong"));
+            Assert.Equal("Login başarısız.", Execute("wrong"));
         }
 
         [Fact]

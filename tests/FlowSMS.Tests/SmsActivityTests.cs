@@ -1,8 +1,6 @@
 using System.Activities;
 using System.Collections.Generic;
 using System.Linq;
-using FlowSMS;
-using FlowSMS.Dto;
 using LFlow.SmsActivity;
 using Xunit;
 using ZENMETRA.LFlow.Custom.Activities;
@@ -61,26 +59,12 @@ namespace FlowSMS.Tests
         }
 
         [Fact]
-        public void Execute_WithAWrongPassword_WritesTheServiceError()
+        public void Execute_WithAWrongPassword_WritesTheLoginFailure()
         {
             var activity = new SmsActivity { PhoneNumbers = "5550000001", Message = "Test" };
             Fill(activity, "wrong");
 
-            Assert.Equal("5550000001 : Hata: Session not found. Please login. ", Execute(activity));
-        }
-
-        [Fact]
-        public void Execute_WhereNothingListens_WritesTheFailure()
-        {
-            var activity = new SmsActivity { PhoneNumbers = "5550000001", Message = "Test" };
-            Fill(activity);
-            activity.Properties.EndPointAddress = "https://localhost:9/earchive/PostboxService.asmx";
-
-            var failed = new SmsManager(new LoginInfoDto { Username = "YOUR_USERNAME", Password = "YOUR_PASSWORD", EndPointAddress = activity.Properties.EndPointAddress })
-                .Send(new SmsSendInfoDto { GsmNumbers = "5550000001", Message = "Test", Originator = "SENDERNAME", SenderGsmNumber = "5550000002" });
-
-            Assert.False(failed.Success);
-            Assert.Equal(failed.Message, Execute(activity));
+            Assert.Equal("Login başarısız.", Execute(activity));
         }
 
         [Fact]

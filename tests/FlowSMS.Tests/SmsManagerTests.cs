@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using FlowSMS;
 using FlowSMS.Dto;
@@ -66,17 +67,39 @@ namespace FlowSMS.Tests
         }
 
         [Fact]
-        public void Send_WithWrongCredentials_GivesTheServiceErrorPerNumber()
+        public void Send_WithWrongCredentials_GivesTheLoginFailure()
         {
             var result = Manager("wrong").Send(Sms("5550000001,5550000003"));
 
-            Assert.True(result.Success, result.Message);
-            Assert.Equal(2, result.Data.Count);
-            Assert.All(result.Data, r => Assert.Equal("Session not found. Please login.", r.message));
+            Assert.False(result.Success);
+            Assert.Equal("Login başarısız.", result.Message);
         }
 
         [Fact]
         public void FlowSmsExec_PrintsTheResultMessage()
+        {
+            Assert.Contains("Success message", RunFlowSmsExec());
+        }
+
+        [Fact]
+        public void FlowSmsExec_WhenTheSendFails_PrintsTheFailure()
+        {
+            var proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
+            try
+            {
+                var failed = Manager().Send(Sms("5550000001"));
+
+                Assert.False(failed.Success);
+                Assert.Equal(failed.Message + Environment.NewLine, RunFlowSmsExec());
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+            }
+        }
+
+        private static string RunFlowSmsExec()
         {
             var output = new StringWriter();
             Console.SetIn(new StringReader(Environment.NewLine));
@@ -89,8 +112,7 @@ namespace FlowSMS.Tests
             {
                 Console.SetOut(new StreamWriter(Console.OpenStandardOutput()) { AutoFlush = true });
             }
-
-            Assert.Contains("Success message", output.ToString());
+            return output.ToString();
         }
     }
 }

@@ -20,7 +20,9 @@ namespace FlowSmsExec
                 Originator = "SENDERNAME",
                 SenderGsmNumber = "5550000002"
             });
-            foreach (var item in result.Data)
+            if (!result.Success)
+                System.Console.WriteLine(result.Message);
+            else foreach (var item in result.Data)
             {
                 System.Console.WriteLine(item.message);
             }

@@ -52,7 +52,11 @@ namespace FlowSMS
                 return new TResult<List<SmsResultDto>>("Lütfen alanları doldurunuz.");
             }
 
-            if (string.IsNullOrEmpty(token)) Login();
+            if (string.IsNullOrEmpty(token))
+            {
+                var login = Login();
+                if (!login.Success) return new TResult<List<SmsResultDto>>(login.Message);
+            }
 
             var model = new List<SmsResultDto>();
             try
