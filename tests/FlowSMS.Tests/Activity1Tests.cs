@@ -50,7 +50,7 @@ namespace FlowSMS.Tests
         [Fact]
         public void GetScriptValidations_NamesEachEmptyField()
         {
-            var activity = new SmsActivity { Properties = new ComplexType() };
+            var activity = new SmsActivity();
 
             Assert.Equal(new[] { "PhoneNumbers", "Message", "Username", "Password", "Originator", "SenderNumber" }
                 .Select(field => field + " cannot be left blank."), activity.GetScriptValidations().Select(e => e.Message));

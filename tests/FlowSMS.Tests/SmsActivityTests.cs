@@ -40,7 +40,7 @@ namespace FlowSMS.Tests
         public void GetScriptValidations_NamesEachEmptyField()
         {
             var activity = new SmsActivity();
-            Assert.Equal(new[] { "PhoneNumbers", "Message", "Username", "Password", "Originator", "SenderNumber" }
+            Assert.Equal(new[] { "PhoneNumbers", "Message", "ResultVariableName", "Username", "Password", "Originator", "SenderNumber" }
                 .Select(field => field + " cannot be left blank."), activity.GetScriptValidations().Select(e => e.Message));
 
             Fill(activity);

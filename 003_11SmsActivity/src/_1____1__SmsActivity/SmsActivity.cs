@@ -88,6 +88,6 @@ namespace LFlow.Custom.Activity1
 
         [ TypeConverter (typeof (ExpandableObjectConverter))]
         [ Browsable (true) , EditorBrowsable (EditorBrowsableState.Always)]
-        public ComplexType Properties { get; set; }
+        public ComplexType Properties { get; set; } = new ComplexType ();
     }
 }

@@ -85,6 +85,9 @@ namespace LFlow.SmsActivity
             if (string.IsNullOrEmpty(this.Message))
                 ValidationErrorList.Add(new ValidationError("Message cannot be left blank."));
 
+            if (string.IsNullOrEmpty(this.ResultVariableName))
+                ValidationErrorList.Add(new ValidationError("ResultVariableName cannot be left blank."));
+
             if (string.IsNullOrEmpty(this.Properties.Username))
                 ValidationErrorList.Add(new ValidationError("Username cannot be left blank."));
 
