@@ -83,13 +83,11 @@ namespace ZENMETRA.LFlow.Custom.Activities
                     b.Name, b.PropertyType, attributeList);
                 thisProperties.Add(desc);
             }
-            var dynamicProperties = new PropertyDescriptorCollection(thisProperties.OrderBy(p => p.DisplayName).ToArray());
-            return dynamicProperties;
+            return new PropertyDescriptorCollection(thisProperties.OrderBy(p => p.DisplayName).ToArray());
 }
 
         public PropertyDescriptorCollection GetProperties()
         {
-            Attribute[] attributes = new Attribute[0];
             List<PropertyDescriptor> thisProperties = new List<PropertyDescriptor>();
             PropertyDescriptorCollection baseTypeProperties = TypeDescriptor.GetProperties(typeof(T));
             PropertyDescriptorCollection thisTypeProperties = TypeDescriptor.GetProperties(this.GetType());
@@ -111,8 +109,7 @@ namespace ZENMETRA.LFlow.Custom.Activities
                     b.Name, b.PropertyType, attribs.ToArray());
                 thisProperties.Add(desc);
             }
-            var dynamicProperties = new PropertyDescriptorCollection(thisProperties.OrderBy(p => p.DisplayName).ToArray());
-            return dynamicProperties;
+            return new PropertyDescriptorCollection(thisProperties.OrderBy(p => p.DisplayName).ToArray());
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

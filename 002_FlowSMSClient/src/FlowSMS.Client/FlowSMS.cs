@@ -108,9 +108,7 @@ namespace FlowSMS
 
             EndpointAddress Endpoint = new EndpointAddress(endPointAddress);
 
-            PostboxServiceSoapClient client = new PostboxServiceSoapClient(binding, Endpoint);
-
-            return client;
+            return new PostboxServiceSoapClient(binding, Endpoint);
         }
     }
 }

@@ -41,7 +41,7 @@ namespace LFlow.SmsActivity.UIEditors
 
         public override void ShowDialog(PropertyValue propertyValue, IInputElement commandSource)
         {
-            FolderBrowserDialog DialogResult = new FolderBrowserDialog()
+            FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog()
             {
                 ShowNewFolderButton = true,
                 SelectedPath = propertyValue.StringValue,
@@ -49,12 +49,12 @@ namespace LFlow.SmsActivity.UIEditors
                 RootFolder = Environment.SpecialFolder.MyComputer
             };
 
-            if (DialogResult.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (folderBrowserDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                propertyValue.Value = DialogResult.SelectedPath;
+                propertyValue.Value = folderBrowserDialog.SelectedPath;
             }
 
-            DialogResult.Dispose();
+            folderBrowserDialog.Dispose();
         }
     }
 }
